@@ -1,0 +1,84 @@
+using System;
+using System.Runtime.InteropServices;
+
+// MAPI's row: the property values of one row.
+public struct _SRow
+{
+	public uint ulAdrEntryPad;
+
+	public uint cValues;
+
+	public IntPtr lpProps;
+}
+
+// MAPI's row set: cRows, then the rows, aRow being the first of them.
+public struct _SRowSet
+{
+	public uint cRows;
+
+	public _SRow aRow;
+}
+
+// The module's native functions that Header.cs calls.
+internal class Module1
+{
+	public unsafe static void* @new(ulong size)
+	{
+		return Marshal.AllocHGlobal((nint)size).ToPointer();
+	}
+
+	public unsafe static void delete(void* ptr)
+	{
+		Marshal.FreeHGlobal(new IntPtr(ptr));
+	}
+
+	// EWSRowSetBuilder's constructor: row count, column count and current row in its own bytes.
+	public unsafe static EWSRowSetBuilder* bdg(EWSRowSetBuilder* builder, uint rows, uint cols)
+	{
+		uint* fields = (uint*)builder;
+		fields[0] = rows;
+		fields[1] = cols;
+		fields[2] = 0;
+		return builder;
+	}
+
+	// MoveFirst
+	public unsafe static bool bdi(EWSRowSetBuilder* builder)
+	{
+		uint* fields = (uint*)builder;
+		fields[2] = 0;
+		return fields[2] < fields[0];
+	}
+
+	// MoveNext
+	public unsafe static bool bdj(EWSRowSetBuilder* builder)
+	{
+		uint* fields = (uint*)builder;
+		if (fields[2] < fields[0])
+		{
+			fields[2]++;
+		}
+		return fields[2] < fields[0];
+	}
+
+	// FreeRows, as MAPI's FreeProws
+	public unsafe static void bgc(_SRowSet* rows)
+	{
+		_SRow* row = &rows->aRow;
+		for (uint i = 0; i < rows->cRows; i++)
+		{
+			delete(row[i].lpProps.ToPointer());
+		}
+		delete(rows);
+	}
+
+	public unsafe static void awj(std.CopyHandle* target, std.CopyHandle* source)
+	{
+		*target = *source;
+	}
+
+	public unsafe static void bfw(std.MoveHandle* target, std.MoveHandle* source)
+	{
+		*target = *source;
+	}
+}
