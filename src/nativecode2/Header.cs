@@ -15,7 +15,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignCopy(CopyHandle* target, CopyHandle* source)
 		{
-			Module1.awj(target, source);
+			Module1.AssignCopy(target, source);
 		}
 	}
 
@@ -27,7 +27,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignMove(MoveHandle* target, MoveHandle* source)
 		{
-			Module1.bfw(target, source);
+			Module1.AssignMove(target, source);
 		}
 	}
 
@@ -749,7 +749,7 @@ namespace ManagedRemSrv
 			{
 				if (ptr != null)
 				{
-					builder = Module1.bdg(ptr, (uint)rows, (uint)cols);
+					builder = Module1.ConstructRowSetBuilder(ptr, (uint)rows, (uint)cols);
 					flag = true;
 				}
 				else
@@ -770,13 +770,13 @@ namespace ManagedRemSrv
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool MoveFirst()
 		{
-			return Module1.bdi(builder);
+			return Module1.RowSetBuilderMoveFirst(builder);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool MoveNext()
 		{
-			return Module1.bdj(builder);
+			return Module1.RowSetBuilderMoveNext(builder);
 		}
 
 		public unsafe static int DeleteBuilder()
@@ -805,7 +805,7 @@ namespace ManagedRemSrv
 	{
 		public unsafe static void FreeRows(IntPtr ptr)
 		{
-			Module1.bgc((_SRowSet*)ptr.ToPointer());
+			Module1.FreeProws((_SRowSet*)ptr.ToPointer());
 		}
 	}
 

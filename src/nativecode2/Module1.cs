@@ -33,7 +33,7 @@ internal class Module1
 	}
 
 	// EWSRowSetBuilder's constructor: row count, column count and current row in its own bytes.
-	public unsafe static EWSRowSetBuilder* bdg(EWSRowSetBuilder* builder, uint rows, uint cols)
+	public unsafe static EWSRowSetBuilder* ConstructRowSetBuilder(EWSRowSetBuilder* builder, uint rows, uint cols)
 	{
 		uint* fields = (uint*)builder;
 		fields[0] = rows;
@@ -42,16 +42,14 @@ internal class Module1
 		return builder;
 	}
 
-	// MoveFirst
-	public unsafe static bool bdi(EWSRowSetBuilder* builder)
+	public unsafe static bool RowSetBuilderMoveFirst(EWSRowSetBuilder* builder)
 	{
 		uint* fields = (uint*)builder;
 		fields[2] = 0;
 		return fields[2] < fields[0];
 	}
 
-	// MoveNext
-	public unsafe static bool bdj(EWSRowSetBuilder* builder)
+	public unsafe static bool RowSetBuilderMoveNext(EWSRowSetBuilder* builder)
 	{
 		uint* fields = (uint*)builder;
 		if (fields[2] < fields[0])
@@ -61,8 +59,8 @@ internal class Module1
 		return fields[2] < fields[0];
 	}
 
-	// FreeRows, as MAPI's FreeProws
-	public unsafe static void bgc(_SRowSet* rows)
+	// As MAPI's FreeProws: each row's values, then the set.
+	public unsafe static void FreeProws(_SRowSet* rows)
 	{
 		_SRow* row = &rows->aRow;
 		for (uint i = 0; i < rows->cRows; i++)
@@ -72,12 +70,12 @@ internal class Module1
 		delete(rows);
 	}
 
-	public unsafe static void awj(std.CopyHandle* target, std.CopyHandle* source)
+	public unsafe static void AssignCopy(std.CopyHandle* target, std.CopyHandle* source)
 	{
 		*target = *source;
 	}
 
-	public unsafe static void bfw(std.MoveHandle* target, std.MoveHandle* source)
+	public unsafe static void AssignMove(std.MoveHandle* target, std.MoveHandle* source)
 	{
 		*target = *source;
 	}
