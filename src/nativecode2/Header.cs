@@ -677,13 +677,9 @@ namespace ManagedRemSrv
 	{
 		public unsafe static string GetBinary(void* data, ulong size)
 		{
-			byte[] buffer;
-			uint len = (uint)size;
-			buffer = new byte[(int)len];
-			IntPtr sourcepointer = new IntPtr(data);
-			Marshal.Copy(sourcepointer, buffer, 0, (int)len);
-			string result = Convert.ToBase64String(buffer);
-			return result;
+			byte[] buffer = new byte[(int)size];
+			Marshal.Copy(new IntPtr(data), buffer, 0, buffer.Length);
+			return Convert.ToBase64String(buffer);
 		}
 
 		public static int GetTag(uint proptag)
@@ -743,26 +739,26 @@ namespace ManagedRemSrv
 
 		public unsafe SRowSetCreator(int rows, int cols)
 		{
-			EWSRowSetBuilder* ptr = (EWSRowSetBuilder*)Module1.@new(56);
-			bool flag = false;
+			EWSRowSetBuilder* ptr = (EWSRowSetBuilder*)Module1.@new((ulong)sizeof(EWSRowSetBuilder));
+			bool constructed = false;
 			try
 			{
 				if (ptr != null)
 				{
 					builder = Module1.ConstructRowSetBuilder(ptr, (uint)rows, (uint)cols);
-					flag = true;
+					constructed = true;
 				}
 				else
 				{
 					builder = null;
-					flag = true;
+					constructed = true;
 				}
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
-					Module1.delete((void*)ptr);
+					Module1.delete(ptr);
 				}
 			}
 		}
@@ -781,7 +777,7 @@ namespace ManagedRemSrv
 
 		public unsafe static int DeleteBuilder()
 		{
-			Module1.delete((void*)builder);
+			Module1.delete(builder);
 			builder = null;
 			return 0;
 		}
